@@ -1,0 +1,9 @@
+using UnityEngine;
+
+[System.Serializable]
+public class Spaceship : MonoBehaviour {
+	
+	public Spaceship () {}
+	
+	void Main () {}
+}
