@@ -3,6 +3,7 @@ using System.Collections;
 
 [System.Serializable]
 public partial class fadeGui : MonoBehaviour {
+	public GUITexture myGUItexture;
 	
 	public fadeGui () {}
 	
