@@ -3,8 +3,6 @@ using UnityEngine;
 [System.Serializable]
 public class DebugUIBehavoiur1 : MonoBehaviour {
 	
-	public DebugUIBehavoiur1 () {}
-	
 	void Start () {
 		
 	}
@@ -37,6 +35,4 @@ public class DebugUIBehavoiur1 : MonoBehaviour {
 		// Wipes every saved key for this app, not just the best-time keys written below.
 		PlayerPrefs.DeleteAll();
 	}
-	
-	void Main () {}
 }

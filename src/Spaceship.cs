@@ -2,8 +2,4 @@ using UnityEngine;
 
 [System.Serializable]
 public class Spaceship : MonoBehaviour {
-	
-	public Spaceship () {}
-	
-	void Main () {}
 }

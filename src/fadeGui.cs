@@ -5,8 +5,6 @@ using System.Collections;
 public partial class fadeGui : MonoBehaviour {
 	public GUITexture myGUItexture;
 	
-	public fadeGui () {}
-	
 	IEnumerator Start () {
 		// Fades alpha from 1 to 0 over about 2 seconds.
 		yield return StartCoroutine(Fade(1.0f, 0, 2.0f));
@@ -27,6 +25,4 @@ public partial class fadeGui : MonoBehaviour {
 		myGUItexture.active = false;
 		yield break;
 	}
-	
-	void Main () {}
 }
